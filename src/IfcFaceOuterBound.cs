@@ -1,0 +1,12 @@
+namespace IFCKernel
+{
+    /// <summary>
+    /// Adds nothing and is written exactly as a face bound.
+    /// </summary>
+    public class IfcFaceOuterBound : IfcFaceBound
+    {
+        public IfcFaceOuterBound()
+        {
+        }
+    }
+}

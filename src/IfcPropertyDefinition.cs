@@ -1,0 +1,12 @@
+namespace IFCKernel
+{
+    public abstract class IfcPropertyDefinition : IfcRoot
+    {
+        /// <summary>
+        /// Abstract root for property definitions.
+        /// </summary>
+        protected IfcPropertyDefinition() 
+        {
+        }
+    }
+}

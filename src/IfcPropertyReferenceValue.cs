@@ -1,0 +1,17 @@
+namespace IFCKernel
+{
+    public class IfcPropertyReferenceValue : IfcSimpleProperty
+    {
+        #region Methods
+
+        /// <summary>
+        /// Writes no attributes at all.
+        /// </summary>
+        public override string attributes()
+        {
+            return string.Empty;
+        }
+
+        #endregion
+    }
+}

@@ -1,0 +1,9 @@
+namespace IFCKernel
+{
+    public abstract class IfcTopologicalRepresentationItem : IfcRepresentationItem
+    {
+        protected IfcTopologicalRepresentationItem()
+        {
+        }
+    }
+}

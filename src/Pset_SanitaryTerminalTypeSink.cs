@@ -1,0 +1,12 @@
+namespace IFCKernel
+{
+    public class Pset_SanitaryTerminalTypeSink : IfcPropertySet
+    {
+        public Pset_SanitaryTerminalTypeSink()
+        {
+            // The set name is taken from the runtime type, so renaming this class changes the name
+            // written out for the set.
+            this.Name = GetType().Name;
+        }
+    }
+}

@@ -1,0 +1,12 @@
+namespace IFCKernel
+{
+    public class Pset_SpaceHeaterTypeHydronic : IfcPropertySet
+    {
+        public Pset_SpaceHeaterTypeHydronic()
+        {
+            // The set name is taken from the runtime type, so renaming this class changes the name
+            // written out for the set.
+            this.Name = GetType().Name;
+        }
+    }
+}
