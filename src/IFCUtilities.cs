@@ -123,11 +123,10 @@ namespace IFCKernel
         }
 
         /// <summary>
-        /// Escapes s for use between quotes. The text is first converted to Encoding.Default, which
-        /// on .NET Framework is the machine's ANSI code page. The same input can therefore give
-        /// different output on machines with different system locales. Characters that page cannot
-        /// hold are handled by that encoding's fallback before the loop sees them. Returns null for
-        /// null, but both callers here check for null first.
+        /// Escapes s for use between quotes. The text is first converted to ISO 8859-1, the page
+        /// that the \S\ escape refers to, so the same input gives the same output on every machine.
+        /// Characters that page cannot hold are handled by that encoding's fallback before the loop
+        /// sees them. Returns null for null, but both callers here check for null first.
         /// </summary>
         private static string Encode(string s)
         {
@@ -138,7 +137,7 @@ namespace IFCKernel
             //Require https://msdn.microsoft.com/de-de/library/system.text.encodingprovider(v=vs.110).aspx?cs-lang=vb&cs-save-lang=1&cs-lang=cpp#code-snippet-5
 
             //Determine current and target encodings code page numbers.
-            System.Text.Encoding srcEnc = System.Text.Encoding.Default;
+            System.Text.Encoding srcEnc = System.Text.Encoding.Latin1;
             // s is turned into UTF-16 bytes with this encoding and converted from it again. The
             // same object must serve GetBytes and Convert so the bytes are read the way they were
             // written.
@@ -147,7 +146,7 @@ namespace IFCKernel
             //Convert the string value to be encoded to a byte array using the Unicode code page.
             byte[] bytString = dscEnc.GetBytes(s);
 
-            //Convert that byte array to a new array using the current code page.
+            //Convert that byte array to a new array using the ISO 8859-1 code page.
             byte[] convertedByteString = System.Text.Encoding.Convert(dscEnc, srcEnc, bytString);
 
             //Reset the return variable.
