@@ -1154,15 +1154,15 @@ namespace IFCKernel
 
         public override string attributes()
         {
-            // The exponents are summed, so a mix such as +1 and -1 also adds up to 0 and is
-            // written as "*", the same as when every exponent is zero.
-            if (0 == m_LengthExponent +
-            m_MassExponent +
-            m_TimeExponent +
-            m_ElectricCurrentExponent +
-            m_ThermodynamicTemperatureExponent +
-            m_AmountOfSubstanceExponent +
-            m_LuminousIntensityExponent)
+            // Only when every exponent is zero is "*" written; a mix such as +1 and -1 is
+            // written out in full.
+            if (0 == m_LengthExponent &&
+            0 == m_MassExponent &&
+            0 == m_TimeExponent &&
+            0 == m_ElectricCurrentExponent &&
+            0 == m_ThermodynamicTemperatureExponent &&
+            0 == m_AmountOfSubstanceExponent &&
+            0 == m_LuminousIntensityExponent)
                 return "*";
 
             stringlist a = new stringlist();
