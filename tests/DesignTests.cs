@@ -42,7 +42,7 @@ namespace IFCKernel.Tests
                 "FILE_SCHEMA(('IFC2X3'));",
                 "ENDSEC;",
                 "DATA;",
-                "#1=IFCPROJECT(GUID,$,$,$,$,$,$,(),$);",
+                Project,
                 "#3=IFCAXIS2PLACEMENT3D(#4,$,$);",
                 "#4=IFCCARTESIANPOINT((0.0,0.0));",
                 "#2=IFCCARTESIANPOINT((5.0,0.0));",
