@@ -180,13 +180,13 @@ namespace IFCKernel
         {
             // The enum member names must match the exchange format's type names, since they are
             // written out upper-cased; renaming a member changes the output.
-            string sv = m_type.ToString().ToUpper();
+            string sv = m_type.ToString().ToUpperInvariant();
 
             if (-1 != Array.IndexOf<ValueType>(LogicalTypes, m_type))
                 return sv + "(" + ((bool)m_value ? ".T." : ".F.") + ")";
 
             if (-1 != Array.IndexOf<ValueType>(IntegerTypes, m_type))
-                return sv + "(" + m_value.ToString() + ")";
+                return sv + "(" + Convert.ToString(m_value, System.Globalization.CultureInfo.InvariantCulture) + ")";
 
             if (-1 != Array.IndexOf<ValueType>(RealTypes, m_type))
                 return sv + "(" + IFCUtilities.doubleNum((double)m_value) + ")";

@@ -102,9 +102,9 @@ namespace IFCKernel
         }
 
         /// <summary>
-        /// Writes s as a quoted literal, with bytes outside 32–126 escaped by Encode. Null becomes
-        /// the empty literal '', so null and "" give the same output. Use quoteOptional where an
-        /// absent value must show as unset.
+        /// Writes s as a quoted literal, with bytes outside 32–126 escaped and apostrophes and
+        /// backslashes doubled by Encode. Null becomes the empty literal '', so null and "" give the
+        /// same output. Use quoteOptional where an absent value must show as unset.
         /// </summary>
         public static string quote(string s)
         {
@@ -173,7 +173,8 @@ namespace IFCKernel
                 else
                 {
                     // Only bytes 32–126 reach this branch. They are copied as their ASCII
-                    // character.
+                    // character; the apostrophe and the backslash are doubled, as a literal needs.
+                    if (b == 39 || b == 92) returnString += System.Convert.ToChar(b);
                     returnString += System.Convert.ToChar(b);
                 }
             }
@@ -206,26 +207,26 @@ namespace IFCKernel
         /// Fixed-point text with a dot and no exponent. There is at least one digit before the
         /// point and one after, and at most 14 after; further digits are rounded away. Examples: 3
         /// → "3.0", 0.25 → "0.25", -1.5 → "-1.5". Large values are written out in full: 1e20 →
-        /// "100000000000000000000.0". The format has no group separator, so the only comma the
-        /// current culture can insert is the decimal one, which Replace turns into a dot.
+        /// "100000000000000000000.0". The invariant culture gives the dot and the plain minus sign
+        /// on every machine, so Replace finds no comma to turn into a dot.
         /// </summary>
         public static string doubleNum(double d)
         {
             //schreibt ohne Exponenten
             //IFC always need Decimal Separator
-            return d.ToString("#0.0#############").Replace(",", ".");
+            return d.ToString("#0.0#############", System.Globalization.CultureInfo.InvariantCulture).Replace(",", ".");
         }
 
         /// <summary>
         /// Scientific notation: one digit before the point, one to sixteen after, then E and the
         /// exponent. The "-" in the format means a sign appears only for negative exponents.
-        /// Examples: 1500 → "1.5E3", 0.00123 → "1.23E-3". The comma is replaced by a dot for the
+        /// Examples: 1500 → "1.5E3", 0.00123 → "1.23E-3". The culture is the invariant one for the
         /// same reason as in doubleNum.
         /// </summary>
         public static string doubleNumE(double d)
         {
             //IFC always need Decimal Separator
-            return d.ToString("0.0##############E-0").Replace(",", ".");
+            return d.ToString("0.0##############E-0", System.Globalization.CultureInfo.InvariantCulture).Replace(",", ".");
         }
 
         /// <summary>
@@ -240,7 +241,7 @@ namespace IFCKernel
             string s = Enum.GetName(e.GetType(), e);
             // The comparison ignores letter case, so members named NotDefined and NOTDEFINED both
             // come out as the unset marker $ instead of a dotted name.
-            if (s.ToUpper().CompareTo("NOTDEFINED") == 0)
+            if (s.ToUpperInvariant().CompareTo("NOTDEFINED") == 0)
             {
                 return ("$");
             }

@@ -3,6 +3,7 @@ using System.Collections;
 using System.Collections.Generic;
 using System.Linq;
 using System.IO;
+using System.Globalization;
 using IFCKernel.IFCEnum;
 
 namespace IFCKernel
@@ -18,7 +19,7 @@ namespace IFCKernel
         public abstract string attributes();
         public virtual string classificator()
         {
-            return this.GetType().Name.ToUpper();
+            return this.GetType().Name.ToUpperInvariant();
         }
 
         public bool WriteDelayed { get; set; }
@@ -674,8 +675,8 @@ namespace IFCKernel
 
         public double Z
         {
-            // Reading Z has a side effect: it switches the output to three coordinates.
-            get { m_DimensionCount = 3; return m_Z; }
+            // Setting Z switches the output to three coordinates; reading it changes nothing.
+            get { return m_Z; }
             set { m_DimensionCount = 3; m_Z = value; }
         }
 
@@ -1167,13 +1168,13 @@ namespace IFCKernel
 
             stringlist a = new stringlist();
 
-            a.Add(m_LengthExponent.ToString());
-            a.Add(m_MassExponent.ToString());
-            a.Add(m_TimeExponent.ToString());
-            a.Add(m_ElectricCurrentExponent.ToString());
-            a.Add(m_ThermodynamicTemperatureExponent.ToString());
-            a.Add(m_AmountOfSubstanceExponent.ToString());
-            a.Add(m_LuminousIntensityExponent.ToString());
+            a.Add(m_LengthExponent.ToString(CultureInfo.InvariantCulture));
+            a.Add(m_MassExponent.ToString(CultureInfo.InvariantCulture));
+            a.Add(m_TimeExponent.ToString(CultureInfo.InvariantCulture));
+            a.Add(m_ElectricCurrentExponent.ToString(CultureInfo.InvariantCulture));
+            a.Add(m_ThermodynamicTemperatureExponent.ToString(CultureInfo.InvariantCulture));
+            a.Add(m_AmountOfSubstanceExponent.ToString(CultureInfo.InvariantCulture));
+            a.Add(m_LuminousIntensityExponent.ToString(CultureInfo.InvariantCulture));
 
             return a.toString(false);
         }
@@ -1296,8 +1297,8 @@ namespace IFCKernel
 
         public double Z
         {
-            // As with points, reading Z switches this direction to three components.
-            get { m_DimensionCount = 3; return m_Z; }
+            // As with points, setting Z switches this direction to three components.
+            get { return m_Z; }
             set { m_DimensionCount = 3; m_Z = value; }
         }
 

@@ -1,4 +1,5 @@
 using System;
+using System.Globalization;
 using Xunit;
 using static IFCKernel.Tests.ExchangeFile;
 
@@ -86,6 +87,9 @@ namespace IFCKernel.Tests
             named.Name = "Müller";
             named.Description = "a\nb";
             design.buyEntity<IfcOrganization>();
+            IfcOrganization quoted = design.buyEntity<IfcOrganization>();
+            quoted.Name = "O'Brien";
+            quoted.Description = @"C:\models";
             design.buyEntity<IfcCircle>().Radius = 3;
             design.buyEntity<IfcGeometricRepresentationContext>().Precision = 1500;
             design.buyRoot<IfcBuilding>().CompositionType = IFCEnum.IfcElementCompositionEnum.NOTDEFINED;
@@ -98,13 +102,48 @@ namespace IFCKernel.Tests
                 Project,
                 @"#2=IFCORGANIZATION($,'M\S\|ller','a\X\0Ab',$,$);",
                 "#3=IFCORGANIZATION($,'',$,$,$);",
-                "#4=IFCCIRCLE($,3.0);",
-                "#5=IFCGEOMETRICREPRESENTATIONCONTEXT('','',0,1.5E3,$,$);",
-                "#6=IFCBUILDING(GUID,$,$,$,$,$,$,$,$,$,$,$);",
-                "#7=IFCBUILDINGSTOREY(GUID,$,$,$,$,$,$,$,.COMPLEX.,$);",
-                "#8=IFCFACEBOUND($,.T.);",
-                "#9=IFCFACEBOUND($,.F.);",
+                @"#4=IFCORGANIZATION($,'O''Brien','C:\\models',$,$);",
+                "#5=IFCCIRCLE($,3.0);",
+                "#6=IFCGEOMETRICREPRESENTATIONCONTEXT('','',0,1.5E3,$,$);",
+                "#7=IFCBUILDING(GUID,$,$,$,$,$,$,$,$,$,$,$);",
+                "#8=IFCBUILDINGSTOREY(GUID,$,$,$,$,$,$,$,.COMPLEX.,$);",
+                "#9=IFCFACEBOUND($,.T.);",
+                "#10=IFCFACEBOUND($,.F.);",
             }, Data(design));
+        }
+
+        [Theory]
+        [InlineData("tr-TR")]
+        [InlineData("sv-SE")]
+        public void TheMachinesCultureChangesNeitherNamesNorNumbers(string culture)
+        {
+            CultureInfo previous = CultureInfo.CurrentCulture;
+            CultureInfo.CurrentCulture = new CultureInfo(culture);
+            try
+            {
+                IfcDesign design = new IfcDesign();
+                design.buyEntity<IfcCartesianPoint>(new IfcCartesianPoint(-1.5, 2));
+                design.buyEntity<IfcGeometricRepresentationContext>().Precision = 1E-5;
+                design.buyEntity<IfcDimensionalExponents>().TimeExponent = -1;
+                IfcPropertySet set = design.buyRoot<IfcPropertySet>();
+                set.addProperty("Count", -3);
+                set.addProperty("Width", 300, IfcValue.ValueType.IfcPositiveLengthMeasure);
+
+                AssertLines(new[]
+                {
+                    Project,
+                    "#2=IFCCARTESIANPOINT((-1.5,2.0));",
+                    "#3=IFCGEOMETRICREPRESENTATIONCONTEXT('','',0,1.0E-5,$,$);",
+                    "#4=IFCDIMENSIONALEXPONENTS(0,0,-1,0,0,0,0);",
+                    "#5=IFCPROPERTYSET(GUID,$,$,$,(#6,#7));",
+                    "#6=IFCPROPERTYSINGLEVALUE('Count',$,IFCINTEGER(-3),$);",
+                    "#7=IFCPROPERTYSINGLEVALUE('Width',$,IFCPOSITIVELENGTHMEASURE(300.0),$);",
+                }, Data(design));
+            }
+            finally
+            {
+                CultureInfo.CurrentCulture = previous;
+            }
         }
     }
 }

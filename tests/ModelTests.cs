@@ -199,16 +199,6 @@ namespace IFCKernel.Tests
         }
 
         [Fact]
-        public void ReadingZMakesAPointThreeDimensional()
-        {
-            IfcDesign design = new IfcDesign();
-            IfcCartesianPoint point = design.buyEntity<IfcCartesianPoint>(new IfcCartesianPoint(1, 2));
-
-            Assert.Equal(0, point.Z);
-            AssertLines(new[] { Project, "#2=IFCCARTESIANPOINT((1.0,2.0,0.0));" }, Data(design));
-        }
-
-        [Fact]
         public void TrimmingSelectRefusesATypeItDoesNotList()
         {
             IfcTrimmingSelect select = new IfcTrimmingSelect();
