@@ -208,13 +208,13 @@ namespace IFCKernel
         /// point and one after, and at most 14 after; further digits are rounded away. Examples: 3
         /// → "3.0", 0.25 → "0.25", -1.5 → "-1.5". Large values are written out in full: 1e20 →
         /// "100000000000000000000.0". The invariant culture gives the dot and the plain minus sign
-        /// on every machine, so Replace finds no comma to turn into a dot.
+        /// on every machine.
         /// </summary>
         public static string doubleNum(double d)
         {
             //schreibt ohne Exponenten
             //IFC always need Decimal Separator
-            return d.ToString("#0.0#############", System.Globalization.CultureInfo.InvariantCulture).Replace(",", ".");
+            return d.ToString("#0.0#############", System.Globalization.CultureInfo.InvariantCulture);
         }
 
         /// <summary>
@@ -226,7 +226,7 @@ namespace IFCKernel
         public static string doubleNumE(double d)
         {
             //IFC always need Decimal Separator
-            return d.ToString("0.0##############E-0", System.Globalization.CultureInfo.InvariantCulture).Replace(",", ".");
+            return d.ToString("0.0##############E-0", System.Globalization.CultureInfo.InvariantCulture);
         }
 
         /// <summary>
