@@ -15,7 +15,7 @@ namespace IFCKernel
         /// characters in this order: every computed digit is below 64, and any reordering changes
         /// all identifiers produced from then on.
         /// </summary>
-        private const string ct =
+        private const string DigitAlphabet =
             "0123456789" +
             "ABCDEFGHIJ" +
             "KLMNOPQRST" +
@@ -39,66 +39,66 @@ namespace IFCKernel
         {
             // 22 Chars into
 
-            string asd = string.Empty;
-            UInt64[] iui64 = new UInt64[6];
+            string result = string.Empty;
+            UInt64[] groups = new UInt64[6];
             // 22 slots: two for the 8-bit group and four 6-bit digits for each of the five 24-bit
             // groups, 2 + 5 × 4 = 22.
-            byte[] abyte = new byte[22];
+            byte[] digits = new byte[22];
 
             // Guid.ToByteArray stores the first three fields low byte first: bytes 0–3 hold the
             // 32-bit field, 4–5 and 6–7 the two 16-bit fields, and 8–15 follow in written order.
             // The picks below undo that, so the 128 bits are read in the order the GUID is written
             // as text: 3, 2, 1, 0, then 5, 4, then 7, 6, then 8 to 15.
-            byte[] m = g.ToByteArray();
+            byte[] guidBytes = g.ToByteArray();
             // The top 8 bits form a group of their own. Since 8 + 5 × 24 = 128, every bit of the
             // GUID is used exactly once.
-            iui64[0] = m[3];
-            iui64[1] = (UInt64)((m[2] << 16) + (m[1] << 8) + m[0]);
+            groups[0] = guidBytes[3];
+            groups[1] = (UInt64)((guidBytes[2] << 16) + (guidBytes[1] << 8) + guidBytes[0]);
             // This group straddles two fields. Bytes 5 and 4 finish the first 16-bit field, and
             // byte 7 is the high byte of the second one. Its low byte, 6, opens the next group, so
             // swapping 7 and 6 would change every identifier produced.
-            iui64[2] = (UInt64)((m[5] << 16) + (m[4] << 8) + m[7]);
-            iui64[3] = (UInt64)((m[6] << 16) + (m[8] << 8) + m[9]);
-            iui64[4] = (UInt64)((m[10] << 16) + (m[11] << 8) + m[12]);
-            iui64[5] = (UInt64)((m[13] << 16) + (m[14] << 8) + m[15]);
+            groups[2] = (UInt64)((guidBytes[5] << 16) + (guidBytes[4] << 8) + guidBytes[7]);
+            groups[3] = (UInt64)((guidBytes[6] << 16) + (guidBytes[8] << 8) + guidBytes[9]);
+            groups[4] = (UInt64)((guidBytes[10] << 16) + (guidBytes[11] << 8) + guidBytes[12]);
+            groups[5] = (UInt64)((guidBytes[13] << 16) + (guidBytes[14] << 8) + guidBytes[15]);
 
             // The first group holds at most 255, so this digit is only 0 to 3 and the first
             // character is always '0', '1', '2' or '3'. For 255: 255 / 64 = 3 and 255 % 64 = 63,
             // giving "3$".
-            abyte[0] = (byte)(iui64[0] / 64ul);
-            abyte[1] = (byte)(iui64[0] % 64ul);
+            digits[0] = (byte)(groups[0] / 64ul);
+            digits[1] = (byte)(groups[0] % 64ul);
             // Digits go most significant first. For a group holding 0x123456: 0x123456 >> 18 = 4,
             // (0x123456 >> 12) & 63 = 35, (0x123456 >> 6) & 63 = 17 and 0x123456 & 63 = 22. The
             // table turns these into "4ZHM".
-            abyte[2] = (byte)((iui64[1] >> 18) & 0x3Ful);
-            abyte[3] = (byte)((iui64[1] >> 12) & 0x3Ful);
-            abyte[4] = (byte)((iui64[1] >> 6) & 0x3Ful);
-            abyte[5] = (byte)(iui64[1] & 0x3Ful);
-            abyte[6] = (byte)((iui64[2] >> 18) & 0x3Ful);
-            abyte[7] = (byte)((iui64[2] >> 12) & 0x3Ful);
-            abyte[8] = (byte)((iui64[2] >> 6) & 0x3Ful);
-            abyte[9] = (byte)(iui64[2] & 0x3Ful);
-            abyte[10] = (byte)((iui64[3] >> 18) & 0x3Ful);
-            abyte[11] = (byte)((iui64[3] >> 12) & 0x3Ful);
-            abyte[12] = (byte)((iui64[3] >> 6) & 0x3Ful);
-            abyte[13] = (byte)(iui64[3] & 0x3Ful);
-            abyte[14] = (byte)((iui64[4] >> 18) & 0x3Ful);
-            abyte[15] = (byte)((iui64[4] >> 12) & 0x3Ful);
-            abyte[16] = (byte)((iui64[4] >> 6) & 0x3Ful);
-            abyte[17] = (byte)(iui64[4] & 0x3Ful);
-            abyte[18] = (byte)((iui64[5] >> 18) & 0x3Ful);
-            abyte[19] = (byte)((iui64[5] >> 12) & 0x3Ful);
-            abyte[20] = (byte)((iui64[5] >> 6) & 0x3Ful);
-            abyte[21] = (byte)(iui64[5] & 0x3Ful);
+            digits[2] = (byte)((groups[1] >> 18) & 0x3Ful);
+            digits[3] = (byte)((groups[1] >> 12) & 0x3Ful);
+            digits[4] = (byte)((groups[1] >> 6) & 0x3Ful);
+            digits[5] = (byte)(groups[1] & 0x3Ful);
+            digits[6] = (byte)((groups[2] >> 18) & 0x3Ful);
+            digits[7] = (byte)((groups[2] >> 12) & 0x3Ful);
+            digits[8] = (byte)((groups[2] >> 6) & 0x3Ful);
+            digits[9] = (byte)(groups[2] & 0x3Ful);
+            digits[10] = (byte)((groups[3] >> 18) & 0x3Ful);
+            digits[11] = (byte)((groups[3] >> 12) & 0x3Ful);
+            digits[12] = (byte)((groups[3] >> 6) & 0x3Ful);
+            digits[13] = (byte)(groups[3] & 0x3Ful);
+            digits[14] = (byte)((groups[4] >> 18) & 0x3Ful);
+            digits[15] = (byte)((groups[4] >> 12) & 0x3Ful);
+            digits[16] = (byte)((groups[4] >> 6) & 0x3Ful);
+            digits[17] = (byte)(groups[4] & 0x3Ful);
+            digits[18] = (byte)((groups[5] >> 18) & 0x3Ful);
+            digits[19] = (byte)((groups[5] >> 12) & 0x3Ful);
+            digits[20] = (byte)((groups[5] >> 6) & 0x3Ful);
+            digits[21] = (byte)(groups[5] & 0x3Ful);
 
-            foreach (byte b in abyte)
+            foreach (byte b in digits)
             {
-                // Every value in abyte is below 64, so this index never leaves the table.
-                asd = asd + ct[b];
+                // Every value in digits is below 64, so this index never leaves the table.
+                result = result + DigitAlphabet[b];
             }
 
             // Always exactly 22 characters.
-            return asd;
+            return result;
         }
 
         /// <summary>
@@ -134,20 +134,19 @@ namespace IFCKernel
 
             //Realize IFC UNICODE Format of Express Standard in ISO 10303-21
             // GENERAL CHARACTERS SET
-            //Require https://msdn.microsoft.com/de-de/library/system.text.encodingprovider(v=vs.110).aspx?cs-lang=vb&cs-save-lang=1&cs-lang=cpp#code-snippet-5
 
             //Determine current and target encodings code page numbers.
-            System.Text.Encoding srcEnc = System.Text.Encoding.Latin1;
+            System.Text.Encoding targetEnc = System.Text.Encoding.Latin1;
             // s is turned into UTF-16 bytes with this encoding and converted from it again. The
             // same object must serve GetBytes and Convert so the bytes are read the way they were
             // written.
-            System.Text.Encoding dscEnc = System.Text.Encoding.Unicode;
+            System.Text.Encoding sourceEnc = System.Text.Encoding.Unicode;
 
             //Convert the string value to be encoded to a byte array using the Unicode code page.
-            byte[] bytString = dscEnc.GetBytes(s);
+            byte[] bytString = sourceEnc.GetBytes(s);
 
             //Convert that byte array to a new array using the ISO 8859-1 code page.
-            byte[] convertedByteString = System.Text.Encoding.Convert(dscEnc, srcEnc, bytString);
+            byte[] convertedByteString = System.Text.Encoding.Convert(sourceEnc, targetEnc, bytString);
 
             //Reset the return variable.
             string returnString = string.Empty;
@@ -168,13 +167,13 @@ namespace IFCKernel
                 {
                     // Bytes 0–31, 127–159 and 255 become \X\ plus two upper-case hex digits.
                     // Example: byte 10 gives \X\0A and byte 255 gives \X\FF.
-                    returnString += @"\X\" + string.Format("{0:X2}", (short)b);
+                    returnString += @"\X\" + string.Format("{0:X2}", b);
                 }
                 else
                 {
                     // Only bytes 32–126 reach this branch. They are copied as their ASCII
                     // character; the apostrophe and the backslash are doubled, as a literal needs.
-                    if (b == 39 || b == 92) returnString += System.Convert.ToChar(b);
+                    if (b == '\'' || b == '\\') returnString += System.Convert.ToChar(b);
                     returnString += System.Convert.ToChar(b);
                 }
             }
