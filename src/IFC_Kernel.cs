@@ -116,8 +116,6 @@ namespace IFCKernel
             a.Add(IFCUtilities.EntityRefId(m_ObjectPlacement));
             a.Add(IFCUtilities.EntityRefId(m_Representation));
 
-            // This calls toString() without an argument, unlike the false used in the types above.
-            // The default of that overload is not shown here.
             return a.toString();
         }
 
@@ -622,8 +620,7 @@ namespace IFCKernel
     public class IfcCartesianPoint : IfcPoint
     {
         /// <summary>
-        /// A point starts as 2D. Both the getter and the setter of Z turn it into 3D, so even
-        /// reading Z adds a third coordinate to the output.
+        /// A point starts as 2D. Setting Z turns it into 3D.
         /// </summary>
         public IfcCartesianPoint() : base(){ m_X = m_Y = m_Z = 0; m_DimensionCount = 2; }
         public IfcCartesianPoint(double X, double Y) { m_X = X; m_Y = Y; m_DimensionCount = 2; }
@@ -835,7 +832,7 @@ namespace IFCKernel
             if (t.IsSubclassOf(typeof(IfcRoot)))
                 throw new Exception("For an IfcRoot based class instance call buyRoot instead !");
 
-            var argressive_args = new Queue<object>(args);
+            var remaining_args = new Queue<object>(args);
             
             // we need passed IfcEntity as the first argument
             // since we can't call a universal constructor with required (or any) parameter in C#
@@ -843,9 +840,9 @@ namespace IFCKernel
             // The exact type is compared, so an instance of a subclass of Ty is not adopted and a
             // fresh Ty is created instead. When the first argument is not adopted, later Booleans
             // are read only if a Boolean happens to come first.
-            if (argressive_args.Count > 0 && t == argressive_args.Peek().GetType())
+            if (remaining_args.Count > 0 && t == remaining_args.Peek().GetType())
             {
-                e = (Ty)argressive_args.Dequeue();
+                e = (Ty)remaining_args.Dequeue();
             }
             else
             {
@@ -860,17 +857,17 @@ namespace IFCKernel
             
 
             e.Design = this;
-            if (argressive_args.Count > 0 && typeof(Boolean) == argressive_args.Peek().GetType()) 
+            if (remaining_args.Count > 0 && typeof(Boolean) == remaining_args.Peek().GetType()) 
             {
-                e.WriteDelayed = (Boolean)argressive_args.Dequeue();
+                e.WriteDelayed = (Boolean)remaining_args.Dequeue();
             }
 
             bool write = true;
             // The second Boolean is only seen when the first one was given, so skipping the queue
             // always means stating WriteDelayed as well, for example (false, false).
-            if (argressive_args.Count > 0 && typeof(Boolean) == argressive_args.Peek().GetType())
+            if (remaining_args.Count > 0 && typeof(Boolean) == remaining_args.Peek().GetType())
             {
-                write = (Boolean)argressive_args.Dequeue();
+                write = (Boolean)remaining_args.Dequeue();
             }
             if (write)
                 AddEntityToWriteQueue(e);
@@ -918,18 +915,18 @@ namespace IFCKernel
             if (e == null)
                 return e;
 
-            var argressive_args = new Queue<object>(args);
+            var remaining_args = new Queue<object>(args);
 
             e.Design = this;
-            if (argressive_args.Count > 0 &&typeof(Boolean) == argressive_args.Peek().GetType())
+            if (remaining_args.Count > 0 &&typeof(Boolean) == remaining_args.Peek().GetType())
             {
-                e.WriteDelayed = (Boolean)argressive_args.Dequeue();
+                e.WriteDelayed = (Boolean)remaining_args.Dequeue();
             }
 
             bool write = true;
-            if (argressive_args.Count > 0 && typeof(Boolean) == argressive_args.Peek().GetType())
+            if (remaining_args.Count > 0 && typeof(Boolean) == remaining_args.Peek().GetType())
             {
-                write = (Boolean)argressive_args.Dequeue();
+                write = (Boolean)remaining_args.Dequeue();
             }
             if (write)
                 AddEntityToWriteQueue(e);
