@@ -47,8 +47,7 @@ namespace IFCKernel
       {
         IfcPropertySingleValue psv = Design.buyEntity<IfcPropertySingleValue>();
         psv.Name         = name;
-        IfcValue.ValueType valueType = IfcValue.ValueType.IfcReal;
-        psv.NominalValue = new IfcValue(valueType, Convert.ToDouble(value));
+        psv.NominalValue = new IfcValue(IfcValue.ValueType.IfcReal, Convert.ToDouble(value));
         return HasProperties.Add(psv);
       }
       else if(value.GetType() == typeof(int))
@@ -115,8 +114,8 @@ namespace IFCKernel
                     }
                     else
                     {
-                        double rad = Convert.ToDouble(value);
-                        psv.NominalValue = new IfcValue(valueType, rad);
+                        double doubleValue = Convert.ToDouble(value);
+                        psv.NominalValue = new IfcValue(valueType, doubleValue);
                     }
 
                     return HasProperties.Add(psv);

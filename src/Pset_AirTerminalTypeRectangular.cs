@@ -41,10 +41,10 @@ namespace IFCKernel
                 case Property.FaceType:
                     // Each call adds a new enumerated property, and a value outside FaceType gives
                     // a null name.
-                    IfcPropertyEnumeratedValue shapeProp = Design.buyEntity<IfcPropertyEnumeratedValue>();
-                    shapeProp.Name = Enum.GetName(prop.GetType(), prop);
-                    shapeProp.EnumerationValues.Add(new IfcValue(IfcValue.ValueType.IfcText, Enum.GetName(typeof(Pset_AirTerminalTypeRectangular.FaceType), (Pset_AirTerminalTypeRectangular.FaceType)value)));
-                    return this.HasProperties.Add(shapeProp);
+                    IfcPropertyEnumeratedValue faceTypeProp = Design.buyEntity<IfcPropertyEnumeratedValue>();
+                    faceTypeProp.Name = Enum.GetName(prop.GetType(), prop);
+                    faceTypeProp.EnumerationValues.Add(new IfcValue(IfcValue.ValueType.IfcText, Enum.GetName(typeof(Pset_AirTerminalTypeRectangular.FaceType), (Pset_AirTerminalTypeRectangular.FaceType)value)));
+                    return this.HasProperties.Add(faceTypeProp);
             }
             return null;
         }

@@ -46,15 +46,15 @@ namespace IFCKernel
                     psv = Design.buyEntity<IfcPropertySingleValue>();
                     psv.NominalValue = new IfcValue(IfcValue.ValueType.IfcInteger, (int)value);
                     // The property name is the enum member name, such as "PortNumber".
-                    psv.Name = Pset_DistributionPortPipe.Property.GetName(prop.GetType(), prop);
+                    psv.Name = Enum.GetName(prop.GetType(), prop);
                     return HasProperties.Add(psv);
                 case Property.ConnectionType:
                     pev = Design.buyEntity<IfcPropertyEnumeratedValue>();
-                    pev.Name = Pset_DistributionPortPipe.Property.GetName(prop.GetType(), prop);
+                    pev.Name = Enum.GetName(prop.GetType(), prop);
                     PEnum_PipeEndStyleTreatment pEnum = (PEnum_PipeEndStyleTreatment)value;
                     // The enum member name, for example "FLANGED", is stored as a single text
                     // value.
-                    pev.EnumerationValues.Add(new IfcValue(IfcValue.ValueType.IfcText, PEnum_PipeEndStyleTreatment.GetName(typeof(PEnum_PipeEndStyleTreatment), pEnum)));
+                    pev.EnumerationValues.Add(new IfcValue(IfcValue.ValueType.IfcText, Enum.GetName(typeof(PEnum_PipeEndStyleTreatment), pEnum)));
                     return HasProperties.Add(pev);
                 default: return null;
             }

@@ -40,7 +40,6 @@ namespace IFCKernel
                     IfcPropertySingleValue lengthProp = Design.buyEntity<IfcPropertySingleValue>();
                     lengthProp.Name = Enum.GetName(prop.GetType(),prop);
                     lengthProp.NominalValue = new IfcValue(IfcValue.ValueType.IfcPositiveLengthMeasure, lenValue);
-                    // Returns whatever HasProperties.Add returns, not lengthProp itself.
                     return this.HasProperties.Add(lengthProp);
                 case Property.Color:
                     break;

@@ -36,10 +36,10 @@ namespace IFCKernel
                 case Property.AirflowType:
                     // Each call adds a new enumerated property, and a value outside AirflowType
                     // gives a null name.
-                    IfcPropertyEnumeratedValue shapeProp = Design.buyEntity<IfcPropertyEnumeratedValue>();
-                    shapeProp.Name = Enum.GetName(prop.GetType(), prop);
-                    shapeProp.EnumerationValues.Add(new IfcValue(IfcValue.ValueType.IfcText, Enum.GetName(typeof(Pset_FlowTerminalAirTerminal.AirflowType), (Pset_FlowTerminalAirTerminal.AirflowType)value)));
-                    return this.HasProperties.Add(shapeProp);
+                    IfcPropertyEnumeratedValue airflowTypeProp = Design.buyEntity<IfcPropertyEnumeratedValue>();
+                    airflowTypeProp.Name = Enum.GetName(prop.GetType(), prop);
+                    airflowTypeProp.EnumerationValues.Add(new IfcValue(IfcValue.ValueType.IfcText, Enum.GetName(typeof(Pset_FlowTerminalAirTerminal.AirflowType), (Pset_FlowTerminalAirTerminal.AirflowType)value)));
+                    return this.HasProperties.Add(airflowTypeProp);
             }
             return null;
         }
