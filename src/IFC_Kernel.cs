@@ -1015,8 +1015,8 @@ namespace IFCKernel
 
 
         /// <summary>
-        /// Returns 0 for an entity that was never queued, so a reference to it is written as "#0"
-        /// unless IFCUtilities.EntityRefId handles that case.
+        /// Returns 0 for an entity that was never queued. IFCUtilities.EntityRefId then assigns it a
+        /// number and queues it.
         /// </summary>
         public ulong EntityRefId(IfcEntity e)
         {

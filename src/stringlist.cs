@@ -54,7 +54,7 @@ namespace IFCKernel
 
         /// <summary>
         /// Same as toStringOptional but wraps a non-empty list in parentheses, so ["A","B"] quoted
-        /// becomes ('A','B') only if quote adds single quotes.
+        /// becomes ('A','B').
         /// </summary>
         public string toStringListOptional(bool quoted)
         {

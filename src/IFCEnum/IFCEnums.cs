@@ -9,8 +9,8 @@ namespace IFCKernel.IFCEnum
 	{
 		NOTDEFINED, 
 		/// <summary>
-		/// These member names carry suffix letters and underscores; if IFCUtilities.toString writes
-		/// enum names as they stand, renaming a member changes the written token.
+		/// These member names carry suffix letters and underscores; IFCUtilities.toString writes
+		/// enum names as they stand, so renaming a member changes the written token.
 		/// </summary>
 		PERMANENT_G, 
 		VARIABLE_Q, 
